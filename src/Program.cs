@@ -5,8 +5,9 @@ namespace Pridazo {
 	/// </summary>
 	internal class Program {
 		/// <summary>
-		/// Application's entry point.
+		/// Application's entry point. Windows Forms requires a single-threaded apartment on the UI thread.
 		/// </summary>
+		[STAThread]
 		public static void Main(string[] args) {
 			Console.Error.WriteLine("正在初始化，请稍候..."); 
 			Console.Error.WriteLine("窗口将在某个时刻弹出...");
